@@ -11,8 +11,8 @@ namespace RALNELIA.p740.Base.Tra740
             {
                 // The fiscal years are set before the job is built and run, so the job reads these
                 // values; the previous year is kept one below the current one.
-                RALNELIA.Framework.CS.Base.Serv_Utility.CommonLibrary.Ambient.Anno_Corr = "2023";
-                RALNELIA.Framework.CS.Base.Serv_Utility.CommonLibrary.Ambient.Anno_Prec = "2022";
+                CommonLibrary.Ambient.Anno_Corr = "2023";
+                CommonLibrary.Ambient.Anno_Prec = "2022";
 
                 RALNELIA.p740.Base.Doap_Tra740.DoapTra740 Tra740 = new RALNELIA.p740.Base.Doap_Tra740.DoapTra740();
                 // Passes the full command line, whose first element is the executable path, not
